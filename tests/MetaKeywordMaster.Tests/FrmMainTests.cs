@@ -1,0 +1,237 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Meta_Keyword_Master;
+using Microsoft.VisualBasic;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+
+// Drives frmMain as a user would: the window shown, tabs selected, buttons and menu items clicked,
+// and each modal window (demo notice, message box, file dialog, add/edit dialog) answered as it opens.
+public class FrmMainTests : IDisposable
+{
+    static FrmMainTests()
+    {
+        Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+    }
+
+    readonly List<string> files = new List<string>();
+    frmMain f;
+
+    frmMain Open()
+    {
+        Main.cKW = new Collection();
+        Main.cBL = new Collection();
+        f = new frmMain();
+        f.Show();
+        Application.DoEvents();
+        return f;
+    }
+
+    public void Dispose()
+    {
+        if (f != null && !f.IsDisposed)
+            f.Dispose();
+        foreach (var file in files)
+            File.Delete(file);
+    }
+
+    string TempFile(string extension)
+    {
+        var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
+        files.Add(path);
+        return path;
+    }
+
+    // Each step answers the next modal window that opens, in order.
+    static void Answer(params Action<Form>[] steps)
+    {
+        var queue = new Queue<Action<Form>>(steps);
+        var answered = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            var d = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !answered.Contains(x));
+            if (d == null)
+                return;
+            answered.Add(d);
+            if (queue.Count == 1)
+                timer.Dispose();
+            queue.Dequeue()(d);
+        };
+        timer.Start();
+    }
+
+    static void Press(Form d, string text)
+    {
+        d.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == text).PerformClick();
+    }
+
+    static readonly Action<Form> Ok = d => Press(d, "OK");
+
+    static Action<Form> Choose(string path)
+    {
+        return d =>
+        {
+            d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+            d.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+        };
+    }
+
+    static string Prompt(Form messageBox)
+    {
+        return (string)messageBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(messageBox);
+    }
+
+    static void Wait(int milliseconds)
+    {
+        var end = DateTime.Now.AddMilliseconds(milliseconds);
+        while (DateTime.Now < end)
+        {
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+    }
+
+    void ShowTab(TabPage page)
+    {
+        if (f.tabMain.SelectedTab == page)
+            return;
+        Answer(Ok);
+        f.tabMain.SelectedTab = page;
+    }
+
+    string Lists()
+    {
+        return string.Join(",", f.lbxKeywords.Items.Cast<string>()) + " | " + f.lblKeywords.Text + " | "
+            + string.Join(",", f.lbxBlacklist.Items.Cast<string>()) + " | " + f.lblBlacklist.Text;
+    }
+
+    // Types each item into frmAddItem and presses Add; returns the dialog's caption, then the lists after each item.
+    List<string> Add(Button button, params string[] items)
+    {
+        var seen = new List<string>();
+        ShowTab(f.tpgKeywords);
+        Answer(d =>
+        {
+            var dialog = (frmAddItem)d;
+            seen.Add(dialog.Text);
+            foreach (var item in items)
+            {
+                dialog.txtItem.Text = item;
+                dialog.btnAdd.PerformClick();
+                Wait(300);
+                seen.Add(Lists());
+            }
+            dialog.btnClose.PerformClick();
+        });
+        button.PerformClick();
+        return seen;
+    }
+
+    // Opens frmEditItem on the first item of the list; returns its caption and the text it showed.
+    string Edit(ListBox list, Button button, string text, string press)
+    {
+        string seen = null;
+        list.SelectedIndex = 0;
+        Answer(d =>
+        {
+            var dialog = (frmEditItem)d;
+            seen = dialog.Text + ": " + dialog.txtItem.Text;
+            dialog.txtItem.Text = text;
+            Press(dialog, press);
+        });
+        button.PerformClick();
+        return seen;
+    }
+
+    string[] Generate(string text, params Action<Form>[] more)
+    {
+        ShowTab(f.tpgEditor);
+        f.txtKeywordText.Text = text;
+        Answer(new[] { Ok }.Concat(more).ToArray());
+        f.btnGenerate.PerformClick();
+        return f.lbxKeywords.Items.Cast<string>().ToArray();
+    }
+
+    [Fact]
+    public void Start_OpensTheMainWindowAsADemo()
+    {
+        Open();
+        Assert.Equal("Meta Keyword Master v1.1", f.Text);
+        Assert.Equal("Unregistered Demo Version", f.lblReg.Text);
+        Assert.Equal(new[] { "Tag Properties", "Manage Keywords", "Keyword Text Editor", "Generated MetaTags" },
+            f.tabMain.TabPages.Cast<TabPage>().Select(p => p.Text));
+        Assert.Equal("Unique keywords: None", f.lblKeywords.Text);
+    }
+
+    [Fact]
+    public void TabChange_ShowsTheDemoNoticeEveryTime()
+    {
+        Open();
+        var notices = new List<string>();
+        Action<Form> note = d => { notices.Add(d.GetType().Name + ": " + d.Text + ": " + ((frmDemo)d).lblDemo.Text); Ok(d); };
+        Answer(note);
+        f.tabMain.SelectedTab = f.tpgEditor;
+        Answer(note);
+        f.tabMain.SelectedTab = f.tpgMetaTags;
+
+        Assert.Equal(2, notices.Count);
+        Assert.StartsWith("frmDemo: Meta Keyword Master: This is an unregistered demo version of Meta Keyword Master v1.1.", notices[1]);
+        Assert.Contains("purchasing information", notices[1]);
+        Assert.True(Main.blnDemoVersion);
+    }
+
+    [Fact]
+    public void Add_PutsEachTypedItemInTheListWhileTheDialogStaysOpen()
+    {
+        Open();
+        Assert.Equal(new[] { "Add keyword", "web | Unique keywords: 1 |  | Blacklist items: None",
+                "design,web | Unique keywords: 2 |  | Blacklist items: None",
+                "design,web | Unique keywords: 2 |  | Blacklist items: None" },
+            Add(f.btnAddKW, "web", "design", ""));
+        Assert.Contains("<META name=\"Keywords\" content=\"design, web\">", f.txtMetaTags.Text);
+
+        Assert.Equal(new[] { "Add blacklist item", "design,web | Unique keywords: 2 | the | Blacklist items: 1",
+                "design,web | Unique keywords: 2 | a,the | Blacklist items: 2",
+                "design,web | Unique keywords: 2 | a,the | Blacklist items: 2" },
+            Add(f.btnAddBL, "the", "a", ""));
+    }
+
+    [Fact]
+    public void Edit_RenamesOnOkAndLeavesTheItemOnCancelOrEmptyText()
+    {
+        Open();
+        Add(f.btnAddKW, "old");
+        Add(f.btnAddBL, "bad");
+
+        Assert.Equal("Edit keyword: old", Edit(f.lbxKeywords, f.btnEditKW, "other", "Cancel"));
+        Edit(f.lbxKeywords, f.btnEditKW, "", "OK");
+        Assert.Equal("old | Unique keywords: 1 | bad | Blacklist items: 1", Lists());
+
+        Edit(f.lbxKeywords, f.btnEditKW, "new", "OK");
+        Assert.Equal("Edit blacklist item: bad", Edit(f.lbxBlacklist, f.btnEditBL, "worse", "OK"));
+        Assert.Equal("new | Unique keywords: 1 | worse | Blacklist items: 1", Lists());
+        Assert.Contains("<META name=\"Keywords\" content=\"new\">", f.txtMetaTags.Text);
+    }
+
+
+
+
+
+    string Fields()
+    {
+        return string.Join(" | ", f.txtDescription.Text, f.txtAbstract.Text, f.txtAuthor.Text, f.txtCopyright.Text,
+            f.cbxRevisit.Checked, f.nudRevisit.Value, f.cbxRobots.Checked, f.chkIndex.Checked, f.chkFollow.Checked,
+            f.cbxExpires.Checked, f.dtpExpDate.Value.ToString("yyyy-MM-dd HH:mm:ss"), f.dtpExpTime.Value.ToString("HH:mm:ss"),
+            f.cmbDistribution.Text, f.cmbLanguage.Text);
+    }
+
+
+
+
+}
