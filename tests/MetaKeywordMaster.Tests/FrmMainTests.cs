@@ -221,7 +221,48 @@ public class FrmMainTests : IDisposable
 
 
 
+    [Fact]
+    public void Generate_LimitedToN_KeepsExactlyTheNMostFrequentWords()
+    {
+        Open();
+        f.chkLimit.Checked = true;
+        f.nudLimit.Value = 2;
 
+        var kept = Generate("a b b c");
+        Assert.Equal(2, kept.Length);
+        Assert.Contains("b", kept);
+        Assert.Equal(new[] { "c", "d" }, Generate("a b c c d d d"));
+    }
+
+    [Fact]
+    public void TagProperties_EachChangeRegeneratesTheMetaTags()
+    {
+        Open();
+        f.txtDescription.Text = "A page";
+        f.txtAbstract.Text = "Short";
+        f.txtAuthor.Text = "Pat";
+        f.txtCopyright.Text = "(c) 2026";
+        f.cbxRevisit.CheckState = CheckState.Checked;
+        f.nudRevisit.Value = 14;
+        f.cbxExpires.CheckState = CheckState.Checked;
+        f.dtpExpDate.Value = new DateTime(2030, 1, 2);
+        f.dtpExpTime.Value = DateTime.Today.AddHours(13).AddMinutes(45);
+        f.cmbDistribution.SelectedIndex = 1;
+        f.cmbLanguage.SelectedIndex = f.cmbLanguage.FindStringExact("English (EN)");
+        f.cbxRobots.CheckState = CheckState.Checked;
+        f.chkFollow.CheckState = CheckState.Unchecked;
+
+        Assert.Equal(string.Join("\r\n",
+            "<META name=\"Description\" content=\"A page\">",
+            "<META name=\"Abstract\" content=\"Short\">",
+            "<META name=\"Author\" content=\"Pat\">",
+            "<META name=\"Copyright\" content=\"(c) 2026\">",
+            "<META name=\"Revisit-After\" content=\"14 Days\">",
+            "<META name=\"Expires\" content=\"Wed, 02 Jan 2030 13:45:00 GMT\">",
+            "<META name=\"Distribution\" content=\"Global\">",
+            "<META name=\"Content-Language\" content=\"EN\">",
+            "<META name=\"Robots\" content=\"index,nofollow\">", ""), f.txtMetaTags.Text);
+    }
 
     string Fields()
     {
@@ -231,6 +272,48 @@ public class FrmMainTests : IDisposable
             f.cmbDistribution.Text, f.cmbLanguage.Text);
     }
 
+    [Fact]
+    public void TagFile_SavedPropertiesLoadBackAndAnInvalidFileChangesNothing()
+    {
+        Open();
+        f.txtDescription.Text = "About the page";
+        f.txtAbstract.Text = "Short";
+        f.txtAuthor.Text = "Pat";
+        f.txtCopyright.Text = "(c) 2026";
+        f.cbxRevisit.CheckState = CheckState.Checked;
+        f.nudRevisit.Value = 14;
+        f.cbxRobots.CheckState = CheckState.Checked;
+        f.chkIndex.CheckState = CheckState.Unchecked;
+        f.cbxExpires.CheckState = CheckState.Checked;
+        f.dtpExpDate.Value = new DateTime(2030, 1, 2, 8, 30, 0);
+        f.dtpExpTime.Value = DateTime.Today.AddHours(13).AddMinutes(45);
+        f.cmbDistribution.SelectedIndex = 2;
+        f.cmbLanguage.SelectedIndex = f.cmbLanguage.FindStringExact("French (FR)");
+        string saved = Fields(), tags = f.txtMetaTags.Text;
+        string path = TempFile(".ini");
+        Answer(Choose(path));
+        f.mnuSaveTag.PerformClick();
+        Assert.StartsWith("Meta Keyword Master datafile\r\n", File.ReadAllText(path));
+
+        f.txtDescription.Text = "Other";
+        f.txtAbstract.Text = f.txtAuthor.Text = f.txtCopyright.Text = "";
+        f.cbxRevisit.CheckState = f.cbxRobots.CheckState = f.cbxExpires.CheckState = CheckState.Unchecked;
+        f.chkIndex.CheckState = CheckState.Checked;
+        f.nudRevisit.Value = 90;
+        f.dtpExpDate.Value = f.dtpExpTime.Value = new DateTime(2027, 5, 6, 7, 8, 9);
+        f.cmbDistribution.SelectedIndex = f.cmbLanguage.SelectedIndex = 0;
+        Answer(Choose(path));
+        f.mnuLoadTag.PerformClick();
+        Assert.Equal(saved, Fields());
+        Assert.Equal(tags, f.txtMetaTags.Text);
+
+        string invalid = TempFile(".ini"), message = null;
+        File.WriteAllText(invalid, "Some other file\r\n----\r\nAbstract\r\n");
+        Answer(Choose(invalid), m => { message = Prompt(m); Ok(m); });
+        f.mnuLoadTag.PerformClick();
+        Assert.Equal("Invalid data file", message);
+        Assert.Equal(saved, Fields());
+    }
 
 
 

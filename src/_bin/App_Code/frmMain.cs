@@ -2816,7 +2816,7 @@ namespace Meta_Keyword_Master
                         break;
                 }
                 dteTmp = dtpExpTime.Value;
-                strTmp = strTmp + " " + Conversions.ToString(dteTmp.Year) + " " + dteTmp.Hour.ToString().PadLeft(2, Strings.ChrW(48)) + ":" + dteTmp.Minute.ToString().PadLeft(2, Strings.ChrW(48)) + ":" + dteTmp.Second.ToString().PadLeft(2, Strings.ChrW(48));
+                strTmp = strTmp + " " + Conversions.ToString(dtpExpDate.Value.Year) + " " + dteTmp.Hour.ToString().PadLeft(2, Strings.ChrW(48)) + ":" + dteTmp.Minute.ToString().PadLeft(2, Strings.ChrW(48)) + ":" + dteTmp.Second.ToString().PadLeft(2, Strings.ChrW(48));
                 Meta_Keyword_Master.Main.strMetaTags = Meta_Keyword_Master.Main.strMetaTags + "<META name=" + Meta_Keyword_Master.Main.Qt + "Expires" + Meta_Keyword_Master.Main.Qt + " content=" + Meta_Keyword_Master.Main.Qt + strTmp + " GMT" + Meta_Keyword_Master.Main.Qt + ">\r\n";
             }
 
@@ -3422,7 +3422,7 @@ namespace Meta_Keyword_Master
                     }
                 } while (!(intMIdx == Convert.ToInt32(nudLimit.Value)));
 
-                for (intWIdx = Convert.ToInt32(nudLimit.Value); intWIdx <= intLIdx; intWIdx++)
+                for (intWIdx = Convert.ToInt32(nudLimit.Value) + 1; intWIdx <= intLIdx; intWIdx++)
                 {
                     if (Strings.Len(lstWoorden[intWIdx]) > 0)
                     {
@@ -3871,6 +3871,7 @@ namespace Meta_Keyword_Master
                         strTmp = objReader.ReadLine();
                         cmbDistribution.SelectedIndex = cmbDistribution.FindStringExact(strTmp);
                         cmbDistribution.Refresh();
+                        txtDescription.Text = "";
                         do
                         {
                             strTmp = objReader.ReadLine();
