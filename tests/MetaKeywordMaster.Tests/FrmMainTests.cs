@@ -219,7 +219,46 @@ public class FrmMainTests : IDisposable
         Assert.Contains("<META name=\"Keywords\" content=\"new\">", f.txtMetaTags.Text);
     }
 
+    [Fact]
+    public void ListButtons_RemoveClearAndMoveToTheBlacklist()
+    {
+        Open();
+        Add(f.btnAddKW, "a", "b", "c");
+        Add(f.btnAddBL, "x", "y");
 
+        f.lbxKeywords.SelectedIndex = 1;
+        f.btnMove2BL.PerformClick();
+        Assert.Equal("a,c | Unique keywords: 2 | b,x,y | Blacklist items: 3", Lists());
+        Assert.Contains("<META name=\"Keywords\" content=\"a, c\">", f.txtMetaTags.Text);
+
+        f.lbxKeywords.SelectedIndex = 0;
+        f.btnRemoveKW.PerformClick();
+        f.lbxBlacklist.SelectedIndex = 2;
+        f.btnRemoveBL.PerformClick();
+        Assert.Equal("c | Unique keywords: 1 | b,x | Blacklist items: 2", Lists());
+
+        f.btnClearKW.PerformClick();
+        f.btnClearBL.PerformClick();
+        Assert.Equal(" | Unique keywords: None |  | Blacklist items: None", Lists());
+        Assert.DoesNotContain("Keywords", f.txtMetaTags.Text);
+    }
+
+    [Fact]
+    public void Generate_KeepsUniqueLowerCaseWordsThatAreNotBlacklisted()
+    {
+        Open();
+        Add(f.btnAddBL, "The");
+
+        Assert.Equal(new[] { "design", "html-5", "tags", "web" },
+            Generate("Web, web DESIGN\r\nhtml-5 tags! the\nDesign"));
+        Assert.Equal("Unique keywords: 4", f.lblKeywords.Text);
+        Assert.Contains("<META name=\"Keywords\" content=\"design, html-5, tags, web\">", f.txtMetaTags.Text);
+
+        string message = null;
+        Assert.Empty(Generate("the !!! THE", m => { message = m.Text + ": " + Prompt(m); Ok(m); }));
+        Assert.Equal("Meta Keyword Master: There are no keywords left after processing\r\nyour text and removing blacklisted items.", message);
+        Assert.Equal("Unique keywords: None", f.lblKeywords.Text);
+    }
 
     [Fact]
     public void Generate_LimitedToN_KeepsExactlyTheNMostFrequentWords()
@@ -234,10 +273,9 @@ public class FrmMainTests : IDisposable
         Assert.Equal(new[] { "c", "d" }, Generate("a b c c d d d"));
     }
 
-    [Fact]
-    public void TagProperties_EachChangeRegeneratesTheMetaTags()
+    // Fills in every tag property, the expiry date in another year than the time picker's date part.
+    void FillTagProperties()
     {
-        Open();
         f.txtDescription.Text = "A page";
         f.txtAbstract.Text = "Short";
         f.txtAuthor.Text = "Pat";
@@ -245,13 +283,19 @@ public class FrmMainTests : IDisposable
         f.cbxRevisit.CheckState = CheckState.Checked;
         f.nudRevisit.Value = 14;
         f.cbxExpires.CheckState = CheckState.Checked;
-        f.dtpExpDate.Value = new DateTime(2030, 1, 2);
+        f.dtpExpDate.Value = new DateTime(2030, 1, 2, 8, 30, 0);
         f.dtpExpTime.Value = DateTime.Today.AddHours(13).AddMinutes(45);
         f.cmbDistribution.SelectedIndex = 1;
         f.cmbLanguage.SelectedIndex = f.cmbLanguage.FindStringExact("English (EN)");
         f.cbxRobots.CheckState = CheckState.Checked;
         f.chkFollow.CheckState = CheckState.Unchecked;
+    }
 
+    [Fact]
+    public void TagProperties_EachChangeRegeneratesTheMetaTags()
+    {
+        Open();
+        FillTagProperties();
         Assert.Equal(string.Join("\r\n",
             "<META name=\"Description\" content=\"A page\">",
             "<META name=\"Abstract\" content=\"Short\">",
@@ -276,19 +320,7 @@ public class FrmMainTests : IDisposable
     public void TagFile_SavedPropertiesLoadBackAndAnInvalidFileChangesNothing()
     {
         Open();
-        f.txtDescription.Text = "About the page";
-        f.txtAbstract.Text = "Short";
-        f.txtAuthor.Text = "Pat";
-        f.txtCopyright.Text = "(c) 2026";
-        f.cbxRevisit.CheckState = CheckState.Checked;
-        f.nudRevisit.Value = 14;
-        f.cbxRobots.CheckState = CheckState.Checked;
-        f.chkIndex.CheckState = CheckState.Unchecked;
-        f.cbxExpires.CheckState = CheckState.Checked;
-        f.dtpExpDate.Value = new DateTime(2030, 1, 2, 8, 30, 0);
-        f.dtpExpTime.Value = DateTime.Today.AddHours(13).AddMinutes(45);
-        f.cmbDistribution.SelectedIndex = 2;
-        f.cmbLanguage.SelectedIndex = f.cmbLanguage.FindStringExact("French (FR)");
+        FillTagProperties();
         string saved = Fields(), tags = f.txtMetaTags.Text;
         string path = TempFile(".ini");
         Answer(Choose(path));
@@ -298,7 +330,7 @@ public class FrmMainTests : IDisposable
         f.txtDescription.Text = "Other";
         f.txtAbstract.Text = f.txtAuthor.Text = f.txtCopyright.Text = "";
         f.cbxRevisit.CheckState = f.cbxRobots.CheckState = f.cbxExpires.CheckState = CheckState.Unchecked;
-        f.chkIndex.CheckState = CheckState.Checked;
+        f.chkFollow.CheckState = CheckState.Checked;
         f.nudRevisit.Value = 90;
         f.dtpExpDate.Value = f.dtpExpTime.Value = new DateTime(2027, 5, 6, 7, 8, 9);
         f.cmbDistribution.SelectedIndex = f.cmbLanguage.SelectedIndex = 0;
@@ -315,6 +347,57 @@ public class FrmMainTests : IDisposable
         Assert.Equal(saved, Fields());
     }
 
+    [Fact]
+    public void KeywordFile_SavesOneALineAndLoadsByMergeReplaceOrCancel()
+    {
+        Open();
+        Add(f.btnAddKW, "one", "two");
+        string saved = TempFile(".txt"), other = TempFile(".txt");
+        Answer(Choose(saved));
+        f.btnSaveKW.PerformClick();
+        Assert.Equal(new[] { "one", "two" }, File.ReadAllLines(saved));
 
+        File.WriteAllLines(other, new[] { "three", "", "one" });
+        Answer(Choose(other), m => Press(m, "Yes"));
+        f.btnLoadKW.PerformClick();
+        Assert.Equal("one,three,two | Unique keywords: 3 |  | Blacklist items: None", Lists());
 
+        Answer(Choose(saved), m => Press(m, "Cancel"));
+        f.mnuLoadKW.PerformClick();
+        Assert.Equal("one,three,two | Unique keywords: 3 |  | Blacklist items: None", Lists());
+
+        Answer(Choose(saved), m => Press(m, "No"));
+        f.mnuLoadKW.PerformClick();
+        Assert.Equal("one,two | Unique keywords: 2 |  | Blacklist items: None", Lists());
+    }
+
+    [Fact]
+    public void BlacklistFile_SavesAndLoadsBack()
+    {
+        Open();
+        Add(f.btnAddBL, "spam", "junk");
+        string path = TempFile(".txt");
+        Answer(Choose(path));
+        f.mnuSaveBL.PerformClick();
+        Assert.Equal(new[] { "spam", "junk" }, File.ReadAllLines(path));
+
+        f.btnClearBL.PerformClick();
+        Answer(Choose(path));
+        f.btnLoadBL.PerformClick();
+        Assert.Equal(" | Unique keywords: None | junk,spam | Blacklist items: 2", Lists());
+    }
+
+    [Fact]
+    public void AboutShowsTheVersionAndExitClosesTheWindow()
+    {
+        Open();
+        string about = null;
+        Answer(m => { about = m.Text + ": " + Prompt(m); Ok(m); });
+        f.mnuAbout.PerformClick();
+        Assert.StartsWith("About Meta Keyword Master: Meta Keyword Master version 1.1\r\n", about);
+        Assert.Contains("purchasing information", about);
+
+        f.mnuExit.PerformClick();
+        Assert.True(f.IsDisposed);
+    }
 }
