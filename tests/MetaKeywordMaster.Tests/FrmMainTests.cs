@@ -271,6 +271,10 @@ public class FrmMainTests : IDisposable
         Assert.Equal(2, kept.Length);
         Assert.Contains("b", kept);
         Assert.Equal(new[] { "c", "d" }, Generate("a b c c d d d"));
+
+        // A typed 0 is raised to the box's least value, 1.
+        f.nudLimit.Text = "0";
+        Assert.Equal(new[] { "d" }, Generate("a b c c d d d"));
     }
 
     // Fills in every tag property, the expiry date in another year than the time picker's date part.

@@ -445,7 +445,7 @@ namespace Meta_Keyword_Master
             "Swahili (SW)",
             "Swati (SS)",
             "Swedish (SV)",
-            "Tagalog (TG)",
+            "Tagalog (TL)",
             "Tahitian (TY)",
             "Tajik (TG)",
             "Tamil (TA)",
@@ -734,6 +734,7 @@ namespace Meta_Keyword_Master
             0,
             0,
             0});
+            this.nudLimit.Minimum = new System.Decimal(new int[] {1, 0, 0, 0});
             this.nudLimit.Name = "nudLimit";
             this.nudLimit.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.nudLimit.Size = new System.Drawing.Size(48, 21);
@@ -3803,7 +3804,7 @@ namespace Meta_Keyword_Master
                 if (OpenFileDialog3.ShowDialog() == DialogResult.OK)
                 {
                     string strTmp;
-                    StreamReader objReader = new StreamReader(OpenFileDialog3.FileName);
+                    using StreamReader objReader = new StreamReader(OpenFileDialog3.FileName);
                     strTmp = objReader.ReadLine();
                     if (Strings.StrComp(strTmp, "Meta Keyword Master datafile", CompareMethod.Binary) == 0)
                     {
@@ -3875,7 +3876,7 @@ namespace Meta_Keyword_Master
                         do
                         {
                             strTmp = objReader.ReadLine();
-                            txtDescription.Text = txtDescription.Text + strTmp;
+                            txtDescription.Text = txtDescription.Text + strTmp + (objReader.Peek() >= 0 ? "\r\n" : "");
                         } while (strTmp != null);
                     }
                     else
@@ -3888,7 +3889,7 @@ namespace Meta_Keyword_Master
             }
             catch (Exception ex)
             {
-
+                Interaction.MsgBox("Invalid data file", MsgBoxStyle.Exclamation, "Meta Keyword Master");
             }
 
         }
@@ -3966,7 +3967,7 @@ namespace Meta_Keyword_Master
             }
             catch (Exception ex)
             {
-
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation, "Meta Keyword Master");
             }
 
         }
