@@ -2776,7 +2776,7 @@ namespace Meta_Keyword_Master
                 }
 
 
-                strTmp = strTmp + ", " + dteTmp.Day.ToString().PadLeft(2, Strings.ChrW(48)) + " ";
+                strTmp = strTmp + ", " + dteTmp.Day.ToString().PadLeft(2, '0') + " ";
                 switch (dteTmp.Month)
                 {
                     case 1:
@@ -2817,7 +2817,7 @@ namespace Meta_Keyword_Master
                         break;
                 }
                 dteTmp = dtpExpTime.Value;
-                strTmp = strTmp + " " + Conversions.ToString(dtpExpDate.Value.Year) + " " + dteTmp.Hour.ToString().PadLeft(2, Strings.ChrW(48)) + ":" + dteTmp.Minute.ToString().PadLeft(2, Strings.ChrW(48)) + ":" + dteTmp.Second.ToString().PadLeft(2, Strings.ChrW(48));
+                strTmp = strTmp + " " + Conversions.ToString(dtpExpDate.Value.Year) + " " + dteTmp.Hour.ToString().PadLeft(2, '0') + ":" + dteTmp.Minute.ToString().PadLeft(2, '0') + ":" + dteTmp.Second.ToString().PadLeft(2, '0');
                 Meta_Keyword_Master.Main.strMetaTags = Meta_Keyword_Master.Main.strMetaTags + "<META name=" + Meta_Keyword_Master.Main.Qt + "Expires" + Meta_Keyword_Master.Main.Qt + " content=" + Meta_Keyword_Master.Main.Qt + strTmp + " GMT" + Meta_Keyword_Master.Main.Qt + ">\r\n";
             }
 

@@ -43,10 +43,5 @@ namespace Microsoft.VisualBasic
 				throw new ArgumentException("Argument 'String' cannot be empty.");
 			return String[0];
 		}
-
-		public static char ChrW(int CharCode)
-		{
-			return (char)CharCode;
-		}
 	}
 }
