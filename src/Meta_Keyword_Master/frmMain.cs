@@ -3542,23 +3542,19 @@ namespace Meta_Keyword_Master
         private string EditKWItem(string strItem)
         {
             Meta_Keyword_Master.Main.blnAddItemsToBlacklist = false;
-            string result;
             frmEditItem frm = new frmEditItem();
             Meta_Keyword_Master.Main.strEditItem = strItem;
             frm.ShowDialog();
-            result = Meta_Keyword_Master.Main.strEditItem;
-            return result;
+            return Meta_Keyword_Master.Main.strEditItem;
         }
 
         private string EditBLItem(string strItem)
         {
             Meta_Keyword_Master.Main.blnAddItemsToBlacklist = true;
-            string result;
             frmEditItem frm = new frmEditItem();
             Meta_Keyword_Master.Main.strEditItem = strItem;
             frm.ShowDialog();
-            result = Meta_Keyword_Master.Main.strEditItem;
-            return result;
+            return Meta_Keyword_Master.Main.strEditItem;
         }
 
         private void btnEditBL_Click(System.Object eventSender, System.EventArgs eventArgs)
