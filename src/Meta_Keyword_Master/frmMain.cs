@@ -3879,8 +3879,6 @@ namespace Meta_Keyword_Master
                     {
                         Interaction.MsgBox("Invalid data file", MsgBoxStyle.Exclamation, "Meta Keyword Master");
                     }
-
-                    objReader.Close();
                 }
             }
             catch (Exception ex)
